@@ -19,7 +19,7 @@ namespace MODI
             file = FileOpen;
         }
 
-        /// <summary>Runs tesseract on the file; each page it ends with '\f' becomes one Image.</summary>
+        /// <summary>Runs tesseract on the file; each page between its '\f's becomes one Image.</summary>
         public void OCR(MiLANGUAGES LangId = MiLANGUAGES.miLANG_SYSDEFAULT, bool OCROrientImage = true, bool OCRStraightenImage = true)
         {
             ProcessStartInfo start = new ProcessStartInfo("tesseract") { RedirectStandardOutput = true, RedirectStandardError = true };
