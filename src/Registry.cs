@@ -3,7 +3,7 @@ using System.Collections.Generic;
 internal class Registry
 {
     #region 语言常量
-    internal static Dictionary<string, int> Counts = new Dictionary<string, int>()
+    internal static Dictionary<string, int> Languages = new Dictionary<string, int>()
     {
         {"ChineseSimplified", 2052},
         {"ChineseTraditional", 1028},

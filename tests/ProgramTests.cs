@@ -15,7 +15,7 @@ public class ProgramTests
         Assert.Matches(@"Hello first page\s+Second page world", output.ToString());
     }
 
-    /// <summary>Refuses a language name that Registry.Counts does not hold, and lists the names.</summary>
+    /// <summary>Refuses a language name that Registry.Languages does not hold, and lists the names.</summary>
     [Fact]
     public void RefusesAnUnknownLanguage()
     {
